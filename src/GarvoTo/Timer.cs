@@ -1,0 +1,28 @@
+using System;
+
+namespace GarvoTo
+{
+    /// <summary>
+    /// Scope with using: Dispose prints end time and elapsed wall-clock time since construction;
+    /// each Dispose call prints again.
+    /// </summary>
+    class Timer : IDisposable
+    {
+        DateTime start;
+        public Timer()
+        {
+            start = DateTime.Now;
+            Console.WriteLine(string.Format("Started at: {0}", start));
+        }
+
+        public void Dispose()
+        {
+            DateTime end = DateTime.Now;
+            Console.WriteLine(string.Format("Ended at: {0}", end));
+            // DateTime.Now is local time, so a clock or daylight-saving change during the run
+            // skews duration.
+            TimeSpan duration = end - start;
+            Console.WriteLine(string.Format("Duration = {0}", duration));
+        }
+    }
+}
