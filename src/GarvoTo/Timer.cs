@@ -6,7 +6,7 @@ namespace GarvoTo
     /// Scope with using: Dispose prints end time and elapsed wall-clock time since construction;
     /// each Dispose call prints again.
     /// </summary>
-    class Timer : IDisposable
+    public class Timer : IDisposable
     {
         DateTime start;
         public Timer()
