@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 
 namespace GarvoTo
 {
@@ -9,6 +10,7 @@ namespace GarvoTo
     public class Timer : IDisposable
     {
         DateTime start;
+        Stopwatch elapsed = Stopwatch.StartNew();
         public Timer()
         {
             start = DateTime.Now;
@@ -19,9 +21,7 @@ namespace GarvoTo
         {
             DateTime end = DateTime.Now;
             Console.WriteLine(string.Format("Ended at: {0}", end));
-            // DateTime.Now is local time, so a clock or daylight-saving change during the run
-            // skews duration.
-            TimeSpan duration = end - start;
+            TimeSpan duration = elapsed.Elapsed;
             Console.WriteLine(string.Format("Duration = {0}", duration));
         }
     }
