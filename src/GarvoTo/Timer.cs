@@ -10,7 +10,7 @@ namespace GarvoTo
     public class Timer : IDisposable
     {
         DateTime start;
-        Stopwatch elapsed = Stopwatch.StartNew();
+        Stopwatch stopwatch = Stopwatch.StartNew();
         public Timer()
         {
             start = DateTime.Now;
@@ -21,7 +21,7 @@ namespace GarvoTo
         {
             DateTime end = DateTime.Now;
             Console.WriteLine(string.Format("Ended at: {0}", end));
-            TimeSpan duration = elapsed.Elapsed;
+            TimeSpan duration = stopwatch.Elapsed;
             Console.WriteLine(string.Format("Duration = {0}", duration));
         }
     }
